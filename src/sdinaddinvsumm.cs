@@ -10,9 +10,6 @@ using System.Collections.Generic;
 
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Rendering;
-using Ramco.VW.RT.Web.UI.HTMLControls;
-using Ramco.VW.RT.Web.UI.Controls;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;
 

@@ -5,10 +5,7 @@ using System.Xml;
 using System.Xml.Xsl;
 using Ramco.VW.RT.Web;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Exceptions;
-using Ramco.VW.RT.Web.Transaction;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Util;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;
 
