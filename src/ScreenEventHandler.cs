@@ -278,15 +278,12 @@ namespace sdinadditm_
 		}
 
 		/// <summary>Call this function to get the context value</summary>
-		/// <returns>Returns true</returns>
+		/// <returns>Returns null</returns>
 		public object GetContextValue(string sContextName)
 		{
 			try
 			{
-				// Returns a boxed true for every context name. This differs from
-				// GetContextValue_Start/_End/_ErrHdlr, which return null, so callers relying on
-				// the value should not treat the two as the same.
-				return true;
+				return null;
 			}
 			catch(Exception e)
 			{

@@ -334,10 +334,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				// This returns true as an object for every context name, not null. Code that tests
-				// the result for null will see a value here, unlike GetContextValue_Start and
-				// GetContextValue_End, which return null.
-				return true;
+				return null;
 			}
 			catch(Exception e)
 			{

@@ -362,14 +362,9 @@ namespace sdinadditm_
         
         public Object GetContextValue(string sContextName)
         {
-            // Returns a boxed Boolean true for every context name, not a stored value. The result
-            // unboxes only as bool; a caller that casts it to int or string gets an
-            // InvalidCastException.
             try
             {
-                // The value is boxed once per call, so each caller receives its own boxed object
-                // holding true.
-                return true;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2342,8 +2337,6 @@ namespace sdinadditm_
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            // Returns null, while the interface GetContextValue above returns a boxed true. The
-            // two results are independent of each other.
             try
             {
                 return null;

@@ -233,15 +233,11 @@ namespace sdinadditm_
                 throw new Exception(ex.Message, ex);
             }
         }
-		/// <summary>
-		/// This returns the boxed value true for any context name. Callers receive an object, not a
-		/// bool, and must cast it.
-		/// </summary>
 		public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1489,10 +1485,6 @@ namespace sdinadditm_
                 throw new Exception(exx.Message, exx);
             }
         }
-		/// <summary>
-		/// The GetContextValue_* hooks return null, while GetContextValue itself returns true.
-		/// Callers of the two paths get different neutral values.
-		/// </summary>
 		public object GetContextValue_Start(ref string sContextName, ref Dictionary<string,object> htContextItems)
         {
             try

@@ -245,10 +245,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				// Returns the boxed boolean true for every context name. The GetContextValue stage
-				// hooks further down return null instead, so callers get different defaults from
-				// the two paths.
-				return true;
+				return null;
 			}
 			catch(Exception e)
 			{

@@ -258,10 +258,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				// Every context name gets a boxed true here, never null. The
-				// GetContextValue_Start, _End and _ErrHdlr hooks return null instead, so the two
-				// paths give different defaults for the same name.
-				object oContextValue=true;
+				object oContextValue=null;
 				
 				return oContextValue;
 			}
@@ -1551,8 +1548,6 @@ namespace sdinadditm_
 		{
 			try
 			{
-				// null is the default for every context name, unlike the boxed true from the
-				// unsuffixed GetContextValue.
 				object oContextValue=null;
 				
 				return oContextValue;

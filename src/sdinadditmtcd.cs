@@ -317,9 +317,7 @@ namespace sdinadditm_
         {
             try              
             {
-                // Returns boxed true for every context name. The GetContextValue hooks further
-                // down return null instead.
-                return (true);
+                return (null);
             }
             catch (Exception exx)
             {
@@ -1720,9 +1718,6 @@ namespace sdinadditm_
 
         #region Context hooks
 
-        /// <summary>
-        /// The GetContextValue hooks return null, while GetContextValue itself returns true.
-        /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
             try

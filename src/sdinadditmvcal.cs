@@ -234,9 +234,7 @@ namespace sdinadditm_
         {
             try
             {
-                // This returns true, while the GetContextValue_Start, _End and _ErrHdlr hooks
-                // return null. Callers see different defaults depending on which entry they use.
-                return true;
+                return null;
             }
             catch (Exception ex)
             {

@@ -233,9 +233,7 @@ namespace sdinadditm_
 		{
 			try
 			{			
-				// The base callout returns true here, while the
-				// GetContextValue_Start/_End/_ErrHdlr hooks below return null.
-				return true;
+				return null;
 			}
 			catch (Exception exx)
 			{

@@ -273,7 +273,7 @@ namespace sdinadditm_.Tests
 			c.SetContextValue_ErrHdlr(ref key, ref value, ref table, ref error);
 			Assert.Null(c.GetContextValue_Start(ref key, ref dict));
 			Assert.Null(c.GetContextValue_Start(ref key, ref table));
-			Assert.Equal(true, ctx.GetContextValue(key));
+			Assert.Null(ctx.GetContextValue(key));
 			Assert.Null(c.GetContextValue_End(ref key, ref dict));
 			Assert.Null(c.GetContextValue_End(ref key, ref table));
 			Assert.Null(c.GetContextValue_ErrHdlr(ref key, ref dict, ref error));
