@@ -39,7 +39,7 @@ namespace sdinadditm_
 				// under its own fixed code (ILBO0001 to ILBO0019), so keep the code with its
 				// family when adding hooks. The original exception is wrapped as the inner
 				// exception so its stack trace survives the rethrow.
-				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + (string)sControlID + "\")","ILBO0004",
+				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")","ILBO0004",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -60,7 +60,7 @@ namespace sdinadditm_
 			catch(Exception e)
 			{
 
-				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \"" + (string)sDataItemName +
+				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
 					"\", nInstance = " + nInstance + ")","ILBO0005",
 					e.Message);
 				throw new System.Exception(e.Message,e);
@@ -81,8 +81,8 @@ namespace sdinadditm_
 			{
 				// sValue is copied verbatim into the message shown to the user. Whatever was being
 				// written appears in the error list.
-				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \"" + (string)sDataItemName +
-					"\", nInstance = " + nInstance + ", sValue = \"" + (string)sValue + "\")","ILBO0007",
+				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")","ILBO0007",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -100,8 +100,8 @@ namespace sdinadditm_
 			{
 				// The diagnostic text embeds the full screen XML. For large screens the queued
 				// message can be long, and it includes every field value present in the node.
-				string s ="ep_ui_prf : UpdateScreenData(sTabName = \""+(string)sTabName+"\", " +
-					"nodeScreenInfo =\""+(string)nodeScreenInfo.OuterXml+"\")";
+				string s ="ep_ui_prf : UpdateScreenData(sTabName = \""+sTabName+"\", " +
+					"nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
 
 				FillMessageObject(s,"ILBO0010",e.Message);
 				throw new System.Exception(e.Message,e);
@@ -144,8 +144,8 @@ namespace sdinadditm_
 		    }
 		   catch(Exception e)
 		    {
-				String sMethod = "ep_ui_prf : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-				    	 (string)sEventName + "\", sEventDetails = \"" + (string) sEventDetails + "\")";
+				String sMethod = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+				    	 sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
 				FillMessageObject(sMethod,"ILBO0009",
 				e.Message);
@@ -168,8 +168,8 @@ namespace sdinadditm_
 			}
 			catch(Exception e)
 			{
-				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \""
-					+ (string)sDataItemName + "\")","ILBO0006",
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \""
+					+ sDataItemName + "\")","ILBO0006",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -256,7 +256,7 @@ namespace sdinadditm_
 			}
 			catch(Exception e)
 			{
-				string s="ep_ui_prf : GetScreenData(sTabName = \""+(string)sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")";
+				string s="ep_ui_prf : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")";
 
 				FillMessageObject(s,"ILBO0016",
 					e.Message);
@@ -275,7 +275,7 @@ namespace sdinadditm_
 			}
 			catch(Exception e)
 			{
-				string s="ep_ui_prf : GetTaskData(sTabName = \""+(string)sTabName+"\", sTaskName = \""+(string)sTaskName+"\"," +
+				string s="ep_ui_prf : GetTaskData(sTabName = \""+sTabName+"\", sTaskName = \""+sTaskName+"\"," +
 					"  nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\" )";
 
 				FillMessageObject(s,"ILBO0017",
@@ -299,7 +299,7 @@ namespace sdinadditm_
 			catch(Exception e)
 			{
 
-				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + (string)sTabName + "\")","ILBO0018",
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")","ILBO0018",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -319,7 +319,7 @@ namespace sdinadditm_
 			catch(Exception e)
 			{
 
-				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + (string)sContextName + "\", sContextValue = " +
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " +
 					sContextValue + ")","ILBO0015",
 					e.Message);
 				throw new System.Exception(e.Message,e);
@@ -785,7 +785,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetControl(sControlID = \"" + (string)sControlID + "\")", "ILBO0004",
+                FillMessageObject("sdinaddacpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -800,7 +800,7 @@ namespace sdinadditm_
 		   catch(Exception e)
 		   {
 
-			   FillMessageObject("sdinaddacpst : GetControl(sControlID = \""+ (string)sControlID + "\")","ILBO0004",
+			   FillMessageObject("sdinaddacpst : GetControl(sControlID = \""+ sControlID + "\")","ILBO0004",
 				   e.Message);
 			   throw new System.Exception(e.Message,e);
 		   }
@@ -815,7 +815,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetControl(sControlID = \"" + (string)sControlID + "\")", "ILBO0004",
+                FillMessageObject("sdinaddacpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -830,7 +830,7 @@ namespace sdinadditm_
 			catch(Exception e)
 			{
 
-				FillMessageObject("sdinaddacpst : GetControl(sControlID = \""+ (string)sControlID + "\")","ILBO0004",
+				FillMessageObject("sdinaddacpst : GetControl(sControlID = \""+ sControlID + "\")","ILBO0004",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -845,7 +845,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetControl(sControlID = \"" + (string)sControlID + "\")", "ILBO0004",
+                FillMessageObject("sdinaddacpst : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -860,7 +860,7 @@ namespace sdinadditm_
 			catch(Exception e)
 			{
 
-				FillMessageObject("sdinaddacpst : GetControl(sControlID = \""+ (string)sControlID + "\")","ILBO0004",
+				FillMessageObject("sdinaddacpst : GetControl(sControlID = \""+ sControlID + "\")","ILBO0004",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -882,7 +882,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \"" + (string)sDataItemName +
+                FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
                     "\", nInstance = " + nInstance + ")", "ILBO0005",
                     e.Message);
                 throw new System.Exception(e.Message, e);
@@ -898,7 +898,7 @@ namespace sdinadditm_
 		   catch(Exception e)
 		   {
 
-			   FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \""+ (string) sLinkID + "\", sDataItemName = \""+ (string) sDataItemName +
+			   FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \""+ sLinkID + "\", sDataItemName = \""+ sDataItemName +
 				   "\", nInstance = "+ nInstance + ")","ILBO0005",
 				   e.Message);
 			   throw new System.Exception(e.Message,e);
@@ -914,7 +914,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \"" + (string)sDataItemName +
+                FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
                     "\", nInstance = " + nInstance + ")", "ILBO0005",
                     e.Message);
                 throw new System.Exception(e.Message, e);
@@ -930,7 +930,7 @@ namespace sdinadditm_
 			catch(Exception e)
 			{
 
-				FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \""+ (string) sLinkID + "\", sDataItemName = \""+ (string) sDataItemName +
+				FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \""+ sLinkID + "\", sDataItemName = \""+ sDataItemName +
 					"\", nInstance = "+ nInstance + ")","ILBO0005",
 					e.Message);
 				throw new System.Exception(e.Message,e);
@@ -946,7 +946,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \"" + (string)sDataItemName +
+                FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
                     "\", nInstance = " + nInstance + ")", "ILBO0005",
                     e.Message);
                 throw new System.Exception(e.Message, e);
@@ -962,7 +962,7 @@ namespace sdinadditm_
 			catch(Exception e)
 			{
 
-				FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \""+ (string) sLinkID + "\", sDataItemName = \""+ (string) sDataItemName +
+				FillMessageObject("sdinaddacpst : GetDataItem(sLinkID = \""+ sLinkID + "\", sDataItemName = \""+ sDataItemName +
 					"\", nInstance = "+ nInstance + ")","ILBO0005",
 					e.Message);
 				throw new System.Exception(e.Message,e);
@@ -984,8 +984,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \""
-                    + (string)sDataItemName + "\")", "ILBO0006",
+                FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \""
+                    + sDataItemName + "\")", "ILBO0006",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -999,8 +999,8 @@ namespace sdinadditm_
            }
 		   catch(Exception e)
 		   {
-			   FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \""+ (string)sLinkID + "\", sDataItemName = \""
-				   + (string)sDataItemName + "\")","ILBO0006",
+			   FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \""+ sLinkID + "\", sDataItemName = \""
+				   + sDataItemName + "\")","ILBO0006",
 				   e.Message);
 			   throw new System.Exception(e.Message,e);
 		   }
@@ -1014,8 +1014,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \""
-                    + (string)sDataItemName + "\")", "ILBO0006",
+                FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \""
+                    + sDataItemName + "\")", "ILBO0006",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -1029,8 +1029,8 @@ namespace sdinadditm_
             }
 			catch(Exception e)
 			{
-				FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \""+ (string)sLinkID + "\", sDataItemName = \""
-					+ (string)sDataItemName + "\")","ILBO0006",
+				FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \""+ sLinkID + "\", sDataItemName = \""
+					+ sDataItemName + "\")","ILBO0006",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -1044,8 +1044,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \""
-                    + (string)sDataItemName + "\")", "ILBO0006",
+                FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \""
+                    + sDataItemName + "\")", "ILBO0006",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -1059,8 +1059,8 @@ namespace sdinadditm_
             }
 			catch(Exception e)
 			{
-				FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \""+ (string)sLinkID + "\", sDataItemName = \""
-					+ (string)sDataItemName + "\")","ILBO0006",
+				FillMessageObject("sdinaddacpst : GetDataItemInstances(sLinkID = \""+ sLinkID + "\", sDataItemName = \""
+					+ sDataItemName + "\")","ILBO0006",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -1081,8 +1081,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \"" + (string)sDataItemName +
-                    "\", nInstance = " + nInstance + ", sValue = \"" + (string)sValue + "\")", "ILBO0007",
+                FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -1096,8 +1096,8 @@ namespace sdinadditm_
             }
 			catch(Exception e)
 			{
-				FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \""+ (string)sLinkID + "\", sDataItemName = \""+ (string)sDataItemName +
-					"\", nInstance = "+ nInstance + ", sValue = \""+ (string)sValue + "\")","ILBO0007",
+				FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \""+ sLinkID + "\", sDataItemName = \""+ sDataItemName +
+					"\", nInstance = "+ nInstance + ", sValue = \""+ sValue + "\")","ILBO0007",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -1111,8 +1111,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \"" + (string)sDataItemName +
-                    "\", nInstance = " + nInstance + ", sValue = \"" + (string)sValue + "\")", "ILBO0007",
+                FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -1126,8 +1126,8 @@ namespace sdinadditm_
             }
 			catch(Exception e)
 			{
-				FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \""+ (string)sLinkID + "\", sDataItemName = \""+ (string)sDataItemName +
-					"\", nInstance = "+ nInstance + ", sValue = \""+ (string)sValue + "\")","ILBO0007",
+				FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \""+ sLinkID + "\", sDataItemName = \""+ sDataItemName +
+					"\", nInstance = "+ nInstance + ", sValue = \""+ sValue + "\")","ILBO0007",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -1144,8 +1144,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \"" + (string)sLinkID + "\", sDataItemName = \"" + (string)sDataItemName +
-                    "\", nInstance = " + nInstance + ", sValue = \"" + (string)sValue + "\")", "ILBO0007",
+                FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -1160,8 +1160,8 @@ namespace sdinadditm_
             }
 			catch(Exception e)
 			{
-				FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \""+ (string)sLinkID + "\", sDataItemName = \""+ (string)sDataItemName +
-					"\", nInstance = "+ nInstance + ", sValue = \""+ (string)sValue + "\")","ILBO0007",
+				FillMessageObject("sdinaddacpst : SetDataItem(sLinkID = \""+ sLinkID + "\", sDataItemName = \""+ sDataItemName +
+					"\", nInstance = "+ nInstance + ", sValue = \""+ sValue + "\")","ILBO0007",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -1182,7 +1182,7 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                FillMessageObject("sdinaddacpst : GetVariable(sVariable = \"" + (string)sVariable + "\")", "ILBO0008",
+                FillMessageObject("sdinaddacpst : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -1196,7 +1196,7 @@ namespace sdinadditm_
             }
 		   catch(Exception e)
 		   {
-			   FillMessageObject("sdinaddacpst : GetVariable(sVariable = \""+ (string)sVariable + "\")","ILBO0008",
+			   FillMessageObject("sdinaddacpst : GetVariable(sVariable = \""+ sVariable + "\")","ILBO0008",
 				   e.Message);
 			   throw new System.Exception(e.Message,e);
 		   }
@@ -1219,8 +1219,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                     (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                     sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                 FillMessageObject(sMethod, "ILBO0009",
                     e.Message);
@@ -1244,8 +1244,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                     (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                     sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                 FillMessageObject(sMethod, "ILBO0009",
                     e.Message);
@@ -1270,8 +1270,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                     (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                     sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                 FillMessageObject(sMethod, "ILBO0009",
                     e.Message);
@@ -1291,8 +1291,8 @@ namespace sdinadditm_
 		    }
 		    catch(Exception e)
 		    {
-                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                     (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                     sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                 FillMessageObject(sMethod, "ILBO0009",
                     e.Message);
@@ -1317,8 +1317,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                     (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                     sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                 FillMessageObject(sMethod, "ILBO0009",
                     e.Message);
@@ -1338,8 +1338,8 @@ namespace sdinadditm_
 		    }
 		   catch(Exception e)
 		    {
-                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                     (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                     sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                 FillMessageObject(sMethod, "ILBO0009",
                     e.Message);
@@ -1365,8 +1365,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                     (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                     sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                 FillMessageObject(sMethod, "ILBO0009",
                     e.Message);
@@ -1387,8 +1387,8 @@ namespace sdinadditm_
              }
              catch (Exception e)
              {
-                 String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                      (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                 String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                      sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                  FillMessageObject(sMethod, "ILBO0009",
                      e.Message);
@@ -1410,8 +1410,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                     (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                     sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                 FillMessageObject(sMethod, "ILBO0009",
                     e.Message);
@@ -1433,8 +1433,8 @@ namespace sdinadditm_
             }
 			catch(Exception e)
 			{
-                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                     (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                     sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                 FillMessageObject(sMethod, "ILBO0009",
                     e.Message);
@@ -1458,8 +1458,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                     (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                     sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                 FillMessageObject(sMethod, "ILBO0009",
                     e.Message);
@@ -1479,8 +1479,8 @@ namespace sdinadditm_
             }
 			catch(Exception e)
 			{
-                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + (string)sControlID + "\",  sEventName = \"" +
-                     (string)sEventName + "\", sEventDetails = \"" + (string)sEventDetails + "\")";
+                String sMethod = "sdinaddacpst : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" +
+                     sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
 
                 FillMessageObject(sMethod, "ILBO0009",
                     e.Message);
@@ -1499,8 +1499,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                string s = "sdinaddacpst : UpdateScreenData(sTabName = \"" + (string)sTabName + "\", " +
-                    "nodeScreenInfo =\"" + (string)nodeScreenInfo.OuterXml + "\")";
+                string s = "sdinaddacpst : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
 
                 FillMessageObject(s, "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
@@ -1515,8 +1515,8 @@ namespace sdinadditm_
             }
 		   catch(Exception e)
 		   {
-			   string s ="sdinaddacpst : UpdateScreenData(sTabName = \""+(string)sTabName+"\", " +
-				   "nodeScreenInfo =\""+(string)nodeScreenInfo.OuterXml+"\")";
+			   string s ="sdinaddacpst : UpdateScreenData(sTabName = \""+sTabName+"\", " +
+				   "nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
 
 			   FillMessageObject(s,"ILBO0010",e.Message);
 			   throw new System.Exception(e.Message,e);
@@ -1535,8 +1535,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                string s = "sdinaddacpst : UpdateScreenData(sTabName = \"" + (string)sTabName + "\", " +
-                    "nodeScreenInfo =\"" + (string)nodeScreenInfo.OuterXml + "\")";
+                string s = "sdinaddacpst : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
 
                 FillMessageObject(s, "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
@@ -1551,8 +1551,8 @@ namespace sdinadditm_
             }
 			catch(Exception e)
 			{
-				string s ="sdinaddacpst : UpdateScreenData(sTabName = \""+(string)sTabName+"\", " +
-					"nodeScreenInfo =\""+(string)nodeScreenInfo.OuterXml+"\")";
+				string s ="sdinaddacpst : UpdateScreenData(sTabName = \""+sTabName+"\", " +
+					"nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
 
 				FillMessageObject(s,"ILBO0010",e.Message);
 				throw new System.Exception(e.Message,e);
@@ -1567,8 +1567,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                string s = "sdinaddacpst : UpdateScreenData(sTabName = \"" + (string)sTabName + "\", " +
-                    "nodeScreenInfo =\"" + (string)nodeScreenInfo.OuterXml + "\")";
+                string s = "sdinaddacpst : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
 
                 FillMessageObject(s, "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
@@ -1583,8 +1583,8 @@ namespace sdinadditm_
             }
 		   catch(Exception e)
 		   {
-			   string s ="sdinaddacpst : UpdateScreenData(sTabName = \""+(string)sTabName+"\", " +
-				   "nodeScreenInfo =\""+(string)nodeScreenInfo.OuterXml+"\")";
+			   string s ="sdinaddacpst : UpdateScreenData(sTabName = \""+sTabName+"\", " +
+				   "nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
 
 			   FillMessageObject(s,"ILBO0010",e.Message);
 			   throw new System.Exception(e.Message,e);
@@ -1599,8 +1599,8 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                string s = "sdinaddacpst : UpdateScreenData(sTabName = \"" + (string)sTabName + "\", " +
-                    "nodeScreenInfo =\"" + (string)nodeScreenInfo.OuterXml + "\")";
+                string s = "sdinaddacpst : UpdateScreenData(sTabName = \"" + sTabName + "\", " +
+                    "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
 
                 FillMessageObject(s, "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
@@ -1615,8 +1615,8 @@ namespace sdinadditm_
             }
 		   catch(Exception e)
 		   {
-			   string s ="sdinaddacpst : UpdateScreenData(sTabName = \""+(string)sTabName+"\", " +
-				   "nodeScreenInfo =\""+(string)nodeScreenInfo.OuterXml+"\")";
+			   string s ="sdinaddacpst : UpdateScreenData(sTabName = \""+sTabName+"\", " +
+				   "nodeScreenInfo =\""+nodeScreenInfo.OuterXml+"\")";
 
 			   FillMessageObject(s,"ILBO0010",e.Message);
 			   throw new System.Exception(e.Message,e);
@@ -1979,7 +1979,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \"" + (string)sContextName + "\")", "ILBO0014",
+                FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -1994,7 +1994,7 @@ namespace sdinadditm_
 		   catch(Exception e)
 		   {
 
-			   FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \""+ (string)sContextName + "\")","ILBO0014",
+			   FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \""+ sContextName + "\")","ILBO0014",
 				   e.Message);
 			   throw new System.Exception(e.Message,e);
 		   }
@@ -2009,7 +2009,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \"" + (string)sContextName + "\")", "ILBO0014",
+                FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -2024,7 +2024,7 @@ namespace sdinadditm_
 			catch(Exception e)
 			{
 
-				FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \""+ (string)sContextName + "\")","ILBO0014",
+				FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \""+ sContextName + "\")","ILBO0014",
 					e.Message);
 				throw new System.Exception(e.Message,e);
 			}
@@ -2039,7 +2039,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \"" + (string)sContextName + "\")", "ILBO0014",
+                FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -2054,7 +2054,7 @@ namespace sdinadditm_
 		   catch(Exception e)
 		   {
 
-			   FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \""+ (string)sContextName + "\")","ILBO0014",
+			   FillMessageObject("sdinaddacpst : GetContextValue(sContextName = \""+ sContextName + "\")","ILBO0014",
 				   e.Message);
 			   throw new System.Exception(e.Message,e);
 		   }
@@ -2076,7 +2076,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \"" + (string)sContextName + "\", sContextValue = " +
+                FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " +
                     sContextValue + ")", "ILBO0015",
                     e.Message);
                 throw new System.Exception(e.Message, e);
@@ -2092,7 +2092,7 @@ namespace sdinadditm_
 		   catch(Exception e)
 		   {
 
-			   FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \""+ (string)sContextName + "\", sContextValue = " +
+			   FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \""+ sContextName + "\", sContextValue = " +
 				   sContextValue + ")","ILBO0015",
 				   e.Message);
 			   throw new System.Exception(e.Message,e);
@@ -2108,7 +2108,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \"" + (string)sContextName + "\", sContextValue = " +
+                FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " +
                     sContextValue + ")", "ILBO0015",
                     e.Message);
                 throw new System.Exception(e.Message, e);
@@ -2124,7 +2124,7 @@ namespace sdinadditm_
 			catch(Exception e)
 			{
 
-				FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \""+ (string)sContextName + "\", sContextValue = " +
+				FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \""+ sContextName + "\", sContextValue = " +
 					sContextValue + ")","ILBO0015",
 					e.Message);
 				throw new System.Exception(e.Message,e);
@@ -2140,7 +2140,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \"" + (string)sContextName + "\", sContextValue = " +
+                FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " +
                     sContextValue + ")", "ILBO0015",
                     e.Message);
                 throw new System.Exception(e.Message, e);
@@ -2156,7 +2156,7 @@ namespace sdinadditm_
 		   catch(Exception e)
 		   {
 
-			   FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \""+ (string)sContextName + "\", sContextValue = " +
+			   FillMessageObject("sdinaddacpst : SetContextValue(sContextName = \""+ sContextName + "\", sContextValue = " +
 				   sContextValue + ")","ILBO0015",
 				   e.Message);
 			   throw new System.Exception(e.Message,e);
@@ -2178,7 +2178,7 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                string s = "sdinaddacpst : GetScreenData(sTabName = \"" + (string)sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
+                string s = "sdinaddacpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
 
                 FillMessageObject(s, "ILBO0016",
                     e.Message);
@@ -2194,7 +2194,7 @@ namespace sdinadditm_
             }
 		   catch(Exception e)
 		   {
-			   string s="sdinaddacpst : GetScreenData(sTabName = \""+(string)sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")";
+			   string s="sdinaddacpst : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")";
 
 			   FillMessageObject(s,"ILBO0016",
 				   e.Message);
@@ -2210,7 +2210,7 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                string s = "sdinaddacpst : GetScreenData(sTabName = \"" + (string)sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
+                string s = "sdinaddacpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
 
                 FillMessageObject(s, "ILBO0016",
                     e.Message);
@@ -2226,7 +2226,7 @@ namespace sdinadditm_
             }
 			catch(Exception e)
 			{
-				string s="sdinaddacpst : GetScreenData(sTabName = \""+(string)sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")";
+				string s="sdinaddacpst : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")";
 
 				FillMessageObject(s,"ILBO0016",
 					e.Message);
@@ -2242,7 +2242,7 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                string s = "sdinaddacpst : GetScreenData(sTabName = \"" + (string)sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
+                string s = "sdinaddacpst : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
 
                 FillMessageObject(s, "ILBO0016",
                     e.Message);
@@ -2258,7 +2258,7 @@ namespace sdinadditm_
             }
 		   catch(Exception e)
 		   {
-			   string s="sdinaddacpst : GetScreenData(sTabName = \""+(string)sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")";
+			   string s="sdinaddacpst : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")";
 
 			   FillMessageObject(s,"ILBO0016",
 				   e.Message);
@@ -2280,7 +2280,7 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                string s = "sdinaddacpst : GetTaskData(sTabName = \"" + (string)sTabName + "\", sTaskName = \"" + (string)sTaskName + "\"," +
+                string s = "sdinaddacpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\"," +
                   "  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
 
                 FillMessageObject(s, "ILBO0017",
@@ -2297,7 +2297,7 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                string s = "sdinaddacpst : GetTaskData(sTabName = \"" + (string)sTabName + "\", sTaskName = \"" + (string)sTaskName + "\"," +
+                string s = "sdinaddacpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\"," +
                    "  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
 
                 FillMessageObject(s, "ILBO0017",
@@ -2314,7 +2314,7 @@ namespace sdinadditm_
             }
             catch (Exception e)
             {
-                string s = "sdinaddacpst : GetTaskData(sTabName = \"" + (string)sTabName + "\", sTaskName = \"" + (string)sTaskName + "\"," +
+                string s = "sdinaddacpst : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\"," +
                     "  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
 
                 FillMessageObject(s, "ILBO0017",
@@ -2339,7 +2339,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetDisplayURL(sTabName = \"" + (string)sTabName + "\")", "ILBO0018",
+                FillMessageObject("sdinaddacpst : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -2356,7 +2356,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetDisplayURL(sTabName = \"" + (string)sTabName + "\")", "ILBO0018",
+                FillMessageObject("sdinaddacpst : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -2372,7 +2372,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : GetDisplayURL(sTabName = \"" + (string)sTabName + "\")", "ILBO0018",
+                FillMessageObject("sdinaddacpst : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -2392,7 +2392,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : ExecuteService(sServiceName = \"" + (string)sServiceName + "\")", "ILBO0019",
+                FillMessageObject("sdinaddacpst : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -2408,7 +2408,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : ExecuteService(sServiceName = \"" + (string)sServiceName + "\")", "ILBO0019",
+                FillMessageObject("sdinaddacpst : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
@@ -2427,7 +2427,7 @@ namespace sdinadditm_
             catch (Exception e)
             {
 
-                FillMessageObject("sdinaddacpst : ExecuteService(sServiceName = \"" + (string)sServiceName + "\")", "ILBO0019",
+                FillMessageObject("sdinaddacpst : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019",
                     e.Message);
                 throw new System.Exception(e.Message, e);
             }
