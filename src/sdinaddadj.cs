@@ -2900,7 +2900,7 @@ namespace sdinadditm_
                 // The message object is fetched from the session manager on each call rather than
                 // kept in a field. Each report therefore goes to the session current at that
                 // moment, and this object holds no message state between calls.
-                Ramco.VW.RT.Web.Core.IMessage msg = (Ramco.VW.RT.Web.Core.IMessage)sm.GetMessageObject();
+                Ramco.VW.RT.Web.Core.IMessage msg = sm.GetMessageObject();
                 // The arguments go in the order code, message, source text, then an empty string
                 // and "5". The last two are the same for every report from this class, so messages
                 // differ only in code, text and source.
