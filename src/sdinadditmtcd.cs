@@ -60,8 +60,7 @@ namespace sdinadditm_
             try
             {
                 // An empty string, not null, is the default value for any data item.
-                System.String Generic_GetDataItem_loc = "";
-                return Generic_GetDataItem_loc;
+                return "";
 
 
             }
@@ -82,8 +81,7 @@ namespace sdinadditm_
             {
                 // Reports exactly one instance of each data item. Callers that loop over instances
                 // will visit one.
-                System.Int64 Generic_GetDataItemInstances_loc = 1;
-                return Generic_GetDataItemInstances_loc;
+                return 1;
             }
             catch (Exception exx)
             {
