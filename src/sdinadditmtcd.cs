@@ -2120,8 +2120,8 @@ namespace sdinadditm_
                 // swallowed below.
                 ISessionManager sessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage messageObject = sessionManager.GetMessageObject();
-                // The source is passed as string.Empty, and the last argument is the fixed "5"
-                // used for every message.
+                // The method label is passed as the source, the fourth argument is string.Empty,
+                // and the last argument is the fixed "5" used for every message.
                 messageObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
