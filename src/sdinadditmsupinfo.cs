@@ -28,9 +28,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				IControl oControl = null;
-
-				return oControl;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -50,9 +48,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				string sDataItemValue = "";
-
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -100,9 +96,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				IGlobalVariable oGlobalVariable = null;
-
-				return oGlobalVariable;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -228,9 +222,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				string sURL="";
-
-				return sURL;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -624,9 +616,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				IControl oControl = null;
-
-				return oControl;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -639,9 +629,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				IControl oControl = null;
-
-				return oControl;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -653,9 +641,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				IControl oControl = null;
-
-				return oControl;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -668,9 +654,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				IControl oControl = null;
-
-				return oControl;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -682,9 +666,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				IControl oControl = null;
-
-				return oControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -697,9 +679,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				IControl oControl = null;
-
-				return oControl;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -715,9 +695,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				string sDataItemValue = "";
-
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -729,9 +707,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				string sDataItemValue = "";
-
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -743,9 +719,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				string sDataItemValue = "";
-
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -757,9 +731,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				string sDataItemValue = "";
-
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -771,9 +743,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				string sDataItemValue = "";
-
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -785,9 +755,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				string sDataItemValue = "";
-
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -963,9 +931,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				IGlobalVariable oGlobalVariable = null;
-
-				return oGlobalVariable;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -977,9 +943,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				IGlobalVariable oGlobalVariable = null;
-
-				return oGlobalVariable;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1824,9 +1788,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				string sURL="";
-
-				return sURL;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -1838,9 +1800,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				string sURL="";
-
-				return sURL;
+				return "";
 			}
 			catch(Exception exx)
 			{
@@ -1852,9 +1812,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				string sURL="";
-
-				return sURL;
+				return "";
 			}
 			catch(Exception exx)
 			{
