@@ -122,8 +122,7 @@ namespace sdinadditm_
                 // If nodeScreenInfo is null, reading OuterXml here throws NullReferenceException
                 // inside the catch. In that case nothing is logged and the NullReferenceException
                 // escapes in place of the original exception.
-                string[] args = { "ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0010", exx.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -170,8 +169,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -248,8 +246,7 @@ namespace sdinadditm_
             {
                 // Same rule as in UpdateScreenData: a null nodeScreenInfo makes this line throw
                 // before anything is logged.
-                string[] args = { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0016", exx.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -265,8 +262,7 @@ namespace sdinadditm_
             catch (Exception exx)
             {
                 // A null nodeScreenInfo makes this line throw before the log call runs.
-                string[] args = { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(args), "ILBO0017", exx.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1109,8 +1105,7 @@ namespace sdinadditm_
             {
                 // sEventDetails goes into the message as it is, so large event payloads make the
                 // message text large.
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1124,8 +1119,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1143,8 +1137,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1158,8 +1151,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1173,8 +1165,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1188,8 +1179,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1207,8 +1197,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1222,8 +1211,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1237,8 +1225,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1252,8 +1239,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1270,8 +1256,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1285,8 +1270,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0009", exx.Message);
+                FillMessageObject("sdinadditmtcd : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1307,8 +1291,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0010", exx.Message);
+                FillMessageObject("sdinadditmtcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1320,8 +1303,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0010", exx.Message);
+                FillMessageObject("sdinadditmtcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1336,8 +1318,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0010", exx.Message);
+                FillMessageObject("sdinadditmtcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1349,8 +1330,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0010", exx.Message);
+                FillMessageObject("sdinadditmtcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1362,8 +1342,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0010", exx.Message);
+                FillMessageObject("sdinadditmtcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1375,8 +1354,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0010", exx.Message);
+                FillMessageObject("sdinadditmtcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1388,8 +1366,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0010", exx.Message);
+                FillMessageObject("sdinadditmtcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1401,8 +1378,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0010", exx.Message);
+                FillMessageObject("sdinadditmtcd : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1886,8 +1862,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0016", exx.Message);
+                FillMessageObject("sdinadditmtcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1899,8 +1874,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0016", exx.Message);
+                FillMessageObject("sdinadditmtcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1912,8 +1886,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0016", exx.Message);
+                FillMessageObject("sdinadditmtcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1925,8 +1898,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0016", exx.Message);
+                FillMessageObject("sdinadditmtcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1938,8 +1910,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0016", exx.Message);
+                FillMessageObject("sdinadditmtcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1951,8 +1922,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                FillMessageObject(String.Concat(args), "ILBO0016", exx.Message);
+                FillMessageObject("sdinadditmtcd : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1973,8 +1943,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(args), "ILBO0017", exx.Message);
+                FillMessageObject("sdinadditmtcd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1986,8 +1955,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(args), "ILBO0017", exx.Message);
+                FillMessageObject("sdinadditmtcd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1999,8 +1967,7 @@ namespace sdinadditm_
             }
             catch (Exception exx)
             {
-                string[] args = { "sdinadditmtcd : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                FillMessageObject(String.Concat(args), "ILBO0017", exx.Message);
+                FillMessageObject("sdinadditmtcd : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
