@@ -250,9 +250,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				object oContextValue=null;
-				
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1512,9 +1510,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				object oContextValue=null;
-				
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1526,9 +1522,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				object oContextValue=null;
-				
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1540,9 +1534,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				object oContextValue=null;
-				
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1554,9 +1546,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				object oContextValue=null;
-				
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1568,9 +1558,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				object oContextValue=null;
-				
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
@@ -1582,9 +1570,7 @@ namespace sdinadditm_
 		{
 			try
 			{
-				object oContextValue=null;
-				
-				return oContextValue;
+				return null;
 			}
 			catch(Exception exx)
 			{
