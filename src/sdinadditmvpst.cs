@@ -1873,54 +1873,33 @@ namespace sdinadditm_
 		/// </summary>
 		public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 		public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 		public bool EndPerformTask_Start(IAsyncResult ar)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 		public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 
 		public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 		public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 
 		public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 		/// <summary>
 		/// Returning true from the asynchronous error handlers lets the runtime's own handling
@@ -1928,60 +1907,36 @@ namespace sdinadditm_
 		/// </summary>
 		public bool EndPerformTask_ErrHdlr(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref Exception ex)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 		public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 		public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 		public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 
 		public bool EndExecuteService_End(ref IAsyncResult ar)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 		public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState, ref Exception ex)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 		public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar, ref Exception ex)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 		public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
-			{
-				return true;
-			}
-
+			return true;
 		}
 
 		#endregion
